@@ -25,13 +25,13 @@ namespace FinanceTrackerApplication
                     decimal? interest_last_statement = LastStatementAmount * ((decimal)Math.Pow(1 + (double)(InterestRate / dailyRateDivisor).Value, DateTime.DaysInMonth(LastStatementDate.Value.Year, LastStatementDate.Value.Month)) - decimal.One);
                     decimal possible_minimum_payment = (-(percentment + interest_last_statement)).Value;
                     if (payment < possible_minimum_payment)
-                        payment = -possible_minimum_payment;
+                        payment = possible_minimum_payment;
                 }
                 else
                 {
 
                     if (payment < -LastStatementAmount * MinimumPercent / percent)
-                        payment = LastStatementAmount.Value * MinimumPercent.Value / 100;
+                        payment = -LastStatementAmount.Value * MinimumPercent.Value / 100;
                 }
                 if (NextPaymentDate2 != null)
                 {

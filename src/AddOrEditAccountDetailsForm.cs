@@ -105,9 +105,8 @@ public class AddOrEditAccountDetailsForm : Form
 
 
 
-        // Setting Checked on the Subscription, Credit or Loan radio raises
-        // AccountTypeRadio_CheckedChanged, which enables the matching inputs; the Plan radio has
-        // no such handler wired.
+        // Setting Checked on an account type radio raises AccountTypeRadio_CheckedChanged, which
+        // enables the matching inputs.
         if (this.entry.IsSubscription)
         {
             IsSubscriptionRadio.Checked = true;
@@ -177,10 +176,9 @@ public class AddOrEditAccountDetailsForm : Form
     }
 
     /// <summary>
-    /// Shared by the Subscription, Credit and Loan radios. Credit and loan enable every input, and
-    /// the second date picker only when the split box is already ticked. The plan branch runs only
-    /// when another wired radio changes while Plan is the checked one. The include-interest
-    /// checkbox is never changed here.
+    /// Shared by the four account type radios. Credit and loan enable every input, and the second
+    /// date picker only when the split box is already ticked. The include-interest checkbox is
+    /// never changed here.
     /// </summary>
     private void AccountTypeRadio_CheckedChanged(object sender, EventArgs e)
     {
@@ -919,8 +917,8 @@ public class AddOrEditAccountDetailsForm : Form
     /// <summary>
     /// Builds and lays out the controls. Most inputs start disabled until a type is picked, though
     /// the statement balance box and the include-interest checkbox start enabled. The digit filter
-    /// goes only on the monthly payment and statement balance boxes, and the type handler only on
-    /// the Subscription, Credit and Loan radios.
+    /// goes only on the monthly payment and statement balance boxes, and the type handler on the
+    /// four account type radios.
     /// </summary>
     private void InitializeComponent()
     {
@@ -1003,6 +1001,7 @@ public class AddOrEditAccountDetailsForm : Form
         this.IsPlanRadio.TabStop = true;
         this.IsPlanRadio.Text = "Plan";
         this.IsPlanRadio.UseVisualStyleBackColor = true;
+        this.IsPlanRadio.CheckedChanged += new System.EventHandler(this.AccountTypeRadio_CheckedChanged);
         // 
         // IsLoanRadio
         // 

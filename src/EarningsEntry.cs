@@ -5,6 +5,7 @@ using System.ComponentModel.DataAnnotations.Schema;
 using System.IO;
 using System.Linq;
 using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Migrations;
 using Microsoft.EntityFrameworkCore.Storage.ValueConversion;
 using Environment = System.Environment;
 
@@ -171,8 +172,14 @@ namespace FinanceTrackerApplication
         }
 
         protected override void OnConfiguring(DbContextOptionsBuilder optionsBuilder)
-            => optionsBuilder.UseSqlite($"Data Source={DbPath}");
-        protected override void ConfigureConventions(ModelConfigurationBuilder builder)
+            => optionsBuilder.UseSqlite($"Data Source={DbPath}").ReplaceService<IMigrationsSqlGenerator, SqliteColumnMigrationsSqlGenerator>();
+        protected override void OnModelCreating(ModelBuilder modelBuilder)
+        {
+            var conventions = new ModelConfigurationBuilder();
+            ConfigureConventions(conventions);
+            conventions.Apply(modelBuilder);
+        }
+        protected void ConfigureConventions(ModelConfigurationBuilder builder)
         {
             builder.Properties<string[]>().HaveConversion<StringArrayValueConverter>();
         }

@@ -147,6 +147,13 @@ namespace FinanceTrackerApplication
         /// </summary>
         private void FinancialTrackerForm_Load(object sender, EventArgs e)
         {
+            // Each row object is built from its own controls, and Initialize receives all three
+            // together once they exist, before FillInData checks any of their boxes.
+            UPT1 = new UnpostedTransaction(this, UPT1CheckBox, UPT1Amount, UPT1FromBox, UPT1ToBox, UPT1FromButton, UPT1ToButton);
+            UPT2 = new UnpostedTransaction(this, UPT2CheckBox, UPT2Amount, UPT2FromBox, UPT2ToBox, UPT2FromButton, UPT2ToButton);
+            UPT3 = new UnpostedTransaction(this, UPT3CheckBox, UPT3Amount, UPT3FromBox, UPT3ToBox, UPT3FromButton, UPT3ToButton);
+            UnpostedTransaction.Initialize(UPT1, UPT2, UPT3);
+
             using (FinanceModel model = new FinanceModel())
             {
                 if (model.Finances.Any(e => e.Date == today))
@@ -161,13 +168,6 @@ namespace FinanceTrackerApplication
                     thisEntry = new FinanceEntry { Date = today };
                 }
             }
-
-            // Each row object is built from its own controls, and Initialize receives all three
-            // together once they exist.
-            UPT1 = new UnpostedTransaction(this, UPT1CheckBox, UPT1Amount, UPT1FromBox, UPT1ToBox, UPT1FromButton, UPT1ToButton);
-            UPT2 = new UnpostedTransaction(this, UPT2CheckBox, UPT2Amount, UPT2FromBox, UPT2ToBox, UPT2FromButton, UPT2ToButton);
-            UPT3 = new UnpostedTransaction(this, UPT3CheckBox, UPT3Amount, UPT3FromBox, UPT3ToBox, UPT3FromButton, UPT3ToButton);
-            UnpostedTransaction.Initialize(UPT1, UPT2, UPT3);
         }
 
         /// <summary>
@@ -316,9 +316,9 @@ namespace FinanceTrackerApplication
                 }
 
                 // The baseline for the change list is the entry being edited, or else the newest
-                // stored entry of any date; First throws if the table is empty.
+                // stored entry of any date; on an empty table, a blank entry.
                 if (isEdit) relevantEntry = thisEntry;
-                else relevantEntry = (from f in model.Finances orderby f.Date descending select f).First();
+                else relevantEntry = (from f in model.Finances orderby f.Date descending select f).FirstOrDefault() ?? new FinanceEntry();
 
                 // Each line reports new minus old and is skipped when the two match; for example,
                 // a stored -300 against a new -250 prints "PNC: 50".
