@@ -564,35 +564,35 @@ namespace FinanceTrackerApplication
             decimal taxBreaks = incomeTaxable - stdDeduction >= 0 ? incomeTaxable - stdDeduction : 0;
             decimal regIncTax = 0;
             // The ranges do not overlap, so exactly one branch runs for any value of taxBreaks;
-            // each branch multiplies the whole of taxBreaks by its rate and adds that branch's
-            // fixed product.
+            // each branch adds the tax owed up to its lower bound (the fixed product) to its rate
+            // on the part of taxBreaks above that bound.
             if (taxBreaks <= 10275)
             {
                 regIncTax = taxBreaks * 0.10m;
             }
             else if (taxBreaks <= 41775 && taxBreaks > 10275)
             {
-                regIncTax = 10275 * 0.1m + taxBreaks * 0.12m;
+                regIncTax = 10275 * 0.1m + (taxBreaks - 10275) * 0.12m;
             }
             else if (taxBreaks <= 89075 && taxBreaks > 41775)
             {
-                regIncTax = 48075 * 0.1m + taxBreaks * 0.22m;
+                regIncTax = 48075 * 0.1m + (taxBreaks - 41775) * 0.22m;
             }
             else if (taxBreaks <= 170050 && taxBreaks > 89075)
             {
-                regIncTax = 152135 * 0.1m + taxBreaks * 0.24m;
+                regIncTax = 152135 * 0.1m + (taxBreaks - 89075) * 0.24m;
             }
             else if (taxBreaks <= 215950 && taxBreaks > 170050)
             {
-                regIncTax = 346475 * 0.1m + taxBreaks * 0.32m;
+                regIncTax = 346475 * 0.1m + (taxBreaks - 170050) * 0.32m;
             }
             else if (taxBreaks <= 539900 && taxBreaks > 215950)
             {
-                regIncTax = 493355 * 0.1m + taxBreaks * 0.35m;
+                regIncTax = 493355 * 0.1m + (taxBreaks - 215950) * 0.35m;
             }
             else
             {
-                regIncTax = 1627185 * 0.1m + taxBreaks * 0.37m;
+                regIncTax = 1627185 * 0.1m + (taxBreaks - 539900) * 0.37m;
             }
 
             // The total adds the income tax to the full combined amount.
