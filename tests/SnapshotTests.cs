@@ -53,6 +53,8 @@ namespace FinanceTrackerApplication.Tests
         [Fact]
         public void TheFirstSnapshotOfAnEmptyTableIsSavedWithItsTotals()
         {
+            if (Directory.Exists("uploaded"))
+                Directory.Delete("uploaded", true);
             var start = new StartForm();
             start.Show();
             FinancialTrackerForm form = OpenForm();
@@ -60,6 +62,11 @@ namespace FinanceTrackerApplication.Tests
             Dialogs dialogs = Submit(form);
 
             Assert.Contains("SaveResult: Save successful.", dialogs.Seen);
+            // The save uploads the database into the UploadFolder setting's folder.
+            string uploaded = Path.Combine("uploaded", "FinanceModel.db");
+            for (int wait = 0; wait < 100 && !File.Exists(uploaded); wait++)
+                Thread.Sleep(50);
+            Assert.True(File.Exists(uploaded));
             using (var db = Db())
             {
                 FinanceEntry entry = db.Finances.Single();
