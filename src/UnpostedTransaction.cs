@@ -9,7 +9,6 @@ namespace FinanceTrackerApplication
 {
     internal class UnpostedTransaction
     {
-        public FinancialTrackerForm ParentForm { get; }
         public CheckBox CheckBox { get; }
         public TextBox AmountBox { get; }
         public ComboBox FromBox { get; }
@@ -23,7 +22,6 @@ namespace FinanceTrackerApplication
 
         public UnpostedTransaction(FinancialTrackerForm parentForm, CheckBox checkBox, TextBox amountBox, ComboBox fromBox, ComboBox toBox, RadioButton fromButton, RadioButton toButton)
         {
-            ParentForm = parentForm;
             CheckBox = checkBox;
             AmountBox = amountBox;
             FromBox = fromBox;

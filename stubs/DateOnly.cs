@@ -23,7 +23,8 @@ namespace System
         public static DateOnly ParseExact(string s, string format, IFormatProvider provider) => new DateOnly(DateTime.ParseExact(s, format, provider));
         public DateOnly AddMonths(int months) => new DateOnly(date.AddMonths(months));
         public DateOnly AddDays(int days) => new DateOnly(date.AddDays(days));
-        public DateTime ToDateTime(TimeOnly time) => date.Add(time.ToTimeSpan());
+        /// <summary>The program passes only TimeOnly.MinValue, midnight.</summary>
+        public DateTime ToDateTime(TimeOnly time) => date;
 
         public override string ToString() => date.ToString("d", CultureInfo.CurrentCulture);
         public string ToString(string format, IFormatProvider provider) => date.ToString(format, provider);
@@ -44,9 +45,6 @@ namespace System
 
     public readonly struct TimeOnly
     {
-        private readonly TimeSpan time;
-
         public static TimeOnly MinValue => default;
-        public TimeSpan ToTimeSpan() => time;
     }
 }
