@@ -66,7 +66,7 @@ namespace FinanceTrackerApplication {
             // AccountDetailsForm
             // 
             AutoScaleDimensions = new System.Drawing.SizeF(8F, 20F);
-            AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             ClientSize = new System.Drawing.Size(800, 450);
             Controls.Add(EditAccountBtn);
             Controls.Add(UpdateAccountsBtn);

@@ -285,7 +285,7 @@ namespace FinanceTrackerApplication
             // AddEarningsEntryForm
             // 
             AutoScaleDimensions = new SizeF(8F, 20F);
-            AutoScaleMode = AutoScaleMode.Font;
+            AutoScaleMode = AutoScaleMode.None;
             ClientSize = new Size(800, 450);
             Controls.Add(SubmitBtn);
             Controls.Add(dateTimePicker);

@@ -1208,7 +1208,7 @@ public class AddOrEditAccountDetailsForm : Form
         // AddOrEditAccountDetailsForm
         // 
         this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 20F);
-        this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+        this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
         this.ClientSize = new System.Drawing.Size(420, 581);
         this.Controls.Add(this.IncludeInterestToMinPayCheckBox);
         this.Controls.Add(this.label1);

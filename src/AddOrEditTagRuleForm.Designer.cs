@@ -262,7 +262,7 @@ namespace FinanceTrackerApplication
             // AddOrEditTagRuleForm
             // 
             this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 20F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
             this.ClientSize = new System.Drawing.Size(292, 573);
             this.Controls.Add(this.NotEqualToAmountLbl);
             this.Controls.Add(this.LessThanAmountLbl);

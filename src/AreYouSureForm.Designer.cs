@@ -63,7 +63,7 @@ namespace FinanceTrackerApplication
             // 
             AcceptButton = YesBtn;
             AutoScaleDimensions = new SizeF(8F, 20F);
-            AutoScaleMode = AutoScaleMode.Font;
+            AutoScaleMode = AutoScaleMode.None;
             CancelButton = NoBtn;
             ClientSize = new Size(400, 445);
             Controls.Add(MessagePanel);

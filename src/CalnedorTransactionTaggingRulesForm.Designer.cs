@@ -53,7 +53,7 @@ namespace FinanceTrackerApplication
             // CalnedorTransactionTaggingRulesForm
             // 
             AutoScaleDimensions = new SizeF(8F, 20F);
-            AutoScaleMode = AutoScaleMode.Font;
+            AutoScaleMode = AutoScaleMode.None;
             ClientSize = new Size(447, 430);
             Controls.Add(TagRulesListBox);
             Controls.Add(AddRuleBtn);

@@ -157,7 +157,7 @@ namespace FinanceTrackerApplication
             // ExcelForm
             // 
             AutoScaleDimensions = new SizeF(8F, 20F);
-            AutoScaleMode = AutoScaleMode.Font;
+            AutoScaleMode = AutoScaleMode.None;
             ClientSize = new Size(1190, 484);
             Controls.Add(dataGridView);
             Controls.Add(EditTagRulesBtn);

@@ -44,7 +44,7 @@ namespace FinanceTrackerApplication
             // FailParse
             // 
             AutoScaleDimensions = new SizeF(8F, 20F);
-            AutoScaleMode = AutoScaleMode.Font;
+            AutoScaleMode = AutoScaleMode.None;
             ClientSize = new Size(379, 175);
             Controls.Add(okButton);
             Controls.Add(plsFixEntry);

@@ -78,7 +78,7 @@ namespace FinanceTrackerApplication
             // SaveResult
             // 
             AutoScaleDimensions = new SizeF(8F, 20F);
-            AutoScaleMode = AutoScaleMode.Font;
+            AutoScaleMode = AutoScaleMode.None;
             ClientSize = new Size(874, 367);
             Controls.Add(FailedSaveLbl);
             Controls.Add(OkayButton);

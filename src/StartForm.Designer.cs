@@ -110,7 +110,7 @@ namespace FinanceTrackerApplication
             // StartForm
             // 
             AutoScaleDimensions = new SizeF(8F, 20F);
-            AutoScaleMode = AutoScaleMode.Font;
+            AutoScaleMode = AutoScaleMode.None;
             ClientSize = new Size(936, 511);
             Controls.Add(plotView);
             Controls.Add(PaymentInThePastTable);
