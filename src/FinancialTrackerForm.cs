@@ -246,10 +246,12 @@ namespace FinanceTrackerApplication
             using (FinanceModel model = new FinanceModel())
             {
                 //calculating YTD taxes and share totals
-                YTDEarningsEntry lastYTD = (from e in model.YTDEarnings where e.Date <= thisEntry.Date orderby e.Date descending select e).First();
-                // lastYTD is the newest year-to-date checkpoint dated on or before this entry, and
-                // First throws if none exists. lateEarnings adds the earnings rows from that
-                // checkpoint's date through the entry date, both ends inclusive.
+                YTDEarningsEntry lastYTD = (from e in model.YTDEarnings where e.Date <= thisEntry.Date orderby e.Date descending select e).FirstOrDefault() ?? new YTDEarningsEntry();
+                // lastYTD is the newest year-to-date checkpoint dated on or before this entry; with
+                // none, a blank one (no earnings, no miles, the earliest date) stands in, so the
+                // earnings rows up to the entry make up the year-to-date figure. lateEarnings adds
+                // the earnings rows from that checkpoint's date through the entry date, both ends
+                // inclusive.
                 decimal lateEarnings = (from e in model.Earnings where e.Date >= lastYTD.Date && e.Date <= thisEntry.Date select e).ToList()
                     .Sum(e => e.Total);
                 // Mileage comes from the newest earnings row on or after the checkpoint, with no

@@ -54,7 +54,8 @@ namespace FinanceTrackerApplication
         }
 
         /// <summary>
-        /// Lists each account's statement and payments that have come due, on or before today.
+        /// Lists each account's statement and payments that have come due, on or before today, for
+        /// the kinds PaymentInThePast describes: subscriptions, credit and loan accounts.
         /// </summary>
         public void UpdatePaymentInThePastTable()
         {
@@ -63,7 +64,7 @@ namespace FinanceTrackerApplication
             PaymentInThePastTable.Controls.Clear();
             using (var context = new FinanceModel())
             {
-                foreach (AccountDetailsEntry account in context.AccountDetails.ToList())
+                foreach (AccountDetailsEntry account in context.AccountDetails.ToList().Where(a => a.IsSubscription || a.IsCredit || a.IsLoan))
                 {
                     if ((account.IsCredit || account.IsLoan) && account.LastStatementDate?.AddMonths(1) <= today)
                         new PaymentInThePast(account, PaymentInThePast.TypeOfPast.Statement).AddControls(PaymentInThePastTable);

@@ -55,6 +55,13 @@ namespace FinanceTrackerApplication.Tests
         {
             if (Directory.Exists("uploaded"))
                 Directory.Delete("uploaded", true);
+            // No year-to-date checkpoint: the earnings rows alone make up the same gross and miles.
+            using (var db = Db())
+            {
+                db.YTDEarnings.RemoveRange(db.YTDEarnings);
+                db.Earnings.Add(new EarningsEntry { Date = Today.AddDays(-20), Total = 27000m, YTDMiles = 4000m });
+                db.SaveChanges();
+            }
             var start = new StartForm();
             start.Show();
             FinancialTrackerForm form = OpenForm();

@@ -50,6 +50,7 @@ namespace FinanceTrackerApplication.Tests
                 db.AccountDetails.Add(due);
                 db.AccountDetails.Add(notDue);
                 db.AccountDetails.Add(new AccountDetailsEntry { Name = "Music", IsSubscription = true, MonthlyPayment = 9.99m, NextPaymentDate = Today.AddDays(-3), LastPaymentDate = Today.AddMonths(-1), LastUpdated = Today });
+                db.AccountDetails.Add(new AccountDetailsEntry { Name = "Sofa", IsPlan = true, MonthlyPayment = 100m, NextPaymentDate = Today.AddDays(-2), LastPaymentDate = Today.AddMonths(-1), LastUpdated = Today });
                 db.SaveChanges();
             }
 
@@ -57,6 +58,8 @@ namespace FinanceTrackerApplication.Tests
             string[] texts = Ui.Get<TableLayoutPanel>(start, "PaymentInThePastTable").Controls.Cast<Control>().Select(c => c.Text).ToArray();
             Assert.Equal(16, texts.Length);
             Assert.DoesNotContain("Later", texts);
+            // A due plan gets no row: PaymentInThePast has no text for a plan.
+            Assert.DoesNotContain("Sofa", texts);
             // Statement, first and second payment of the card: the minimum floor, 2% of 1000, halved for the split.
             Assert.Equal(new[] { "", "Card", (-1000m).ToString("C"), Today.ToString() }, texts.Take(4));
             Assert.Equal(10m.ToString("C"), texts[6]);
@@ -134,8 +137,14 @@ namespace FinanceTrackerApplication.Tests
                 Assert.Equal(Math.Round(-50m * (Today.DayNumber - loan.LastPaymentDate.DayNumber) / DaysInLastMonth(true), 2), loan.PaymentAccumulated);
             }
 
-            // Editing a plan fills and enables its inputs; the edit refreshes an open main window.
+            // Editing a plan fills and enables its inputs; the edit refreshes an open main window,
+            // which then lists the subscription that has come due since it opened.
             var start = new StartForm();
+            using (var db = Db())
+            {
+                db.AccountDetails.Single(a => a.Name == "Music").NextPaymentDate = Today;
+                db.SaveChanges();
+            }
             AccountDetailsEntry stored = Ui.Get<ListBox>(accounts, "AccountsListBox").Items.Cast<AccountDetailsEntry>().Single(a => a.Name == "Sofa");
             var edit = new AddOrEditAccountDetailsForm(stored, accounts);
             Assert.True(Ui.Get<TextBox>(edit, "MonthlyPaymentTextBox").Enabled);
@@ -147,7 +156,7 @@ namespace FinanceTrackerApplication.Tests
                 Ui.Click(edit, "SubmitBtn");
             using (var db = Db())
                 Assert.Equal(-60m, db.AccountDetails.Single(a => a.Name == "Sofa").PaymentAccumulated);
-            Assert.Contains("Sofa", Ui.Get<TableLayoutPanel>(start, "PaymentInThePastTable").Controls.Cast<Control>().Select(c => c.Text));
+            Assert.Contains("Music", Ui.Get<TableLayoutPanel>(start, "PaymentInThePastTable").Controls.Cast<Control>().Select(c => c.Text));
         }
 
         [Fact]
