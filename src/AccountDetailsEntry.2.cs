@@ -142,7 +142,7 @@ namespace FinanceTrackerApplication
                     }
                     else
                     {
-                        return false;
+                        continue;
                     }
 
                 }
@@ -158,6 +158,7 @@ namespace FinanceTrackerApplication
                 {
                     saveResult.Message = (e.InnerException ?? e).ToString();
                     saveResult.ShowDialog();
+                    return false;
                 }
 
                 return true;

@@ -192,6 +192,8 @@ public partial class AddEarningsEntryForm : Form
                 result.Message = (ex.InnerException ?? ex).ToString();
                 result.ShowDialog();
             }
+            // A dialog shown with ShowDialog is not disposed when it closes.
+            result.Dispose();
 
         }
         finally

@@ -265,9 +265,9 @@ public class AddOrEditAccountDetailsForm : Form
     }
 
     /// <summary>
-    /// The return values of AddAccount and EditAccount are ignored. In add mode the form stays open
-    /// for another entry. In edit mode the refresh and Close run even when EditAccount returned
-    /// false without saving.
+    /// The return value of AddAccount is ignored, and in add mode the form stays open for another
+    /// entry. In edit mode the refresh and Close run only when EditAccount saved; when it returned
+    /// false, the form stays open with the user's edits.
     /// </summary>
     private void SubmitBtn_Click(object sender, EventArgs e)
     {
@@ -280,7 +280,7 @@ public class AddOrEditAccountDetailsForm : Form
 
         if (addOrEdit == AddOrEdit.Edit)
         {
-           EditAccount();
+           if (!EditAccount()) return;
 
             // Every open StartForm is told to redraw its past-payment table so the edited figures
             // show at once.
@@ -299,7 +299,8 @@ public class AddOrEditAccountDetailsForm : Form
 #region Add Account
     /// <summary>
     /// Builds a new entry from the controls and adds it to the context. It returns false before
-    /// anything is added or saved when no type is chosen or a needed number fails to parse.
+    /// anything is added or saved when no type is chosen, a needed number fails to parse or a plan's
+    /// two dates are the same.
     /// Otherwise it saves, reports the outcome in a dialog, rebinds the parent list and returns
     /// true.
     /// </summary>
@@ -492,8 +493,8 @@ public class AddOrEditAccountDetailsForm : Form
                 // deriving it from the next payment date.
                 obj.LastPaymentDate = DateOnly.FromDateTime(LastStatementDateTimePicker.Value);
                 // Accrual is the fraction of the payment interval that has passed: 100 with 10 of
-                // 30 days gone gives -33.33. When the two dates are equal the divisor is zero and
-                // the decimal division throws DivideByZeroException.
+                // 30 days gone gives -33.33. Equal dates leave no interval, so nothing is saved.
+                if (obj.NextPaymentDate == obj.LastPaymentDate) { return false; }
                 obj.PaymentAccumulated = -obj.MonthlyPayment *(DateOnly.FromDateTime(DateTime.Now).DayNumber - obj.LastPaymentDate.DayNumber) / (obj.NextPaymentDate.DayNumber - obj.LastPaymentDate.DayNumber);
                 obj.LastUpdated = DateOnly.FromDateTime(DateTime.Now);
                 obj.PaymentAccumulated = Math.Round((decimal)obj.PaymentAccumulated, 2);
@@ -515,7 +516,7 @@ public class AddOrEditAccountDetailsForm : Form
             }
             catch (Exception ex)
             {
-                result.Message = ex.InnerException.ToString();
+                result.Message = (ex.InnerException ?? ex).ToString();
                 result.ShowDialog();
             }
 
@@ -698,8 +699,9 @@ public class AddOrEditAccountDetailsForm : Form
 
                 obj.NextPaymentDate = DateOnly.FromDateTime(FirstMonthlyPaymentDateTimePicker.Value);
                 // As in AddAccount, the plan's last payment date comes from the last-statement
-                // picker, and equal dates make the division below throw.
+                // picker, and equal dates save nothing.
                 obj.LastPaymentDate = DateOnly.FromDateTime(LastStatementDateTimePicker.Value);
+                if (obj.NextPaymentDate == obj.LastPaymentDate) { return false; }
                 obj.PaymentAccumulated = -obj.MonthlyPayment * (DateOnly.FromDateTime(DateTime.Now).DayNumber - obj.LastPaymentDate.DayNumber) / (obj.NextPaymentDate.DayNumber - obj.LastPaymentDate.DayNumber);
                 obj.LastUpdated = DateOnly.FromDateTime(DateTime.Now);
                 obj.PaymentAccumulated = Math.Round((decimal)obj.PaymentAccumulated, 2);
@@ -719,7 +721,7 @@ public class AddOrEditAccountDetailsForm : Form
             }
             catch (Exception ex)
             {
-                result.Message = ex.InnerException.ToString();
+                result.Message = (ex.InnerException ?? ex).ToString();
                 result.ShowDialog();
             }
 
@@ -734,8 +736,7 @@ public class AddOrEditAccountDetailsForm : Form
 
     /// <summary>
     /// Recomputes the accruals of every stored account from its saved dates and today's date, then
-    /// saves them all at once. The first account with no type flag returns false before
-    /// SaveChanges, so no account is written in that case.
+    /// saves them all at once. An account with no type flag is left as it is.
     /// </summary>
     private bool UpdateAccounts()
     {
@@ -753,7 +754,7 @@ public class AddOrEditAccountDetailsForm : Form
                 
                 if (account.IsLoan == false && account.IsCredit == false && account.IsSubscription == false && account.IsPlan == false)
                 {
-                    return false;
+                    continue;
                 }
 
 
@@ -797,14 +798,14 @@ public class AddOrEditAccountDetailsForm : Form
                         
                         if (account.PaymentAccumulated < minPayment)
                         {
-                            account.PaymentAccumulated = (decimal)-minPayment;
+                            account.PaymentAccumulated = (decimal)minPayment;
                         }
                     }
                     else
                     {
                         if (account.PaymentAccumulated < -account.LastStatementAmount * account.MinimumPercent / percentToDecimal)
                         {
-                            account.PaymentAccumulated = (decimal)((decimal)account.LastStatementAmount * (decimal)account.MinimumPercent / percentToDecimal);
+                            account.PaymentAccumulated = (decimal)(-(decimal)account.LastStatementAmount * (decimal)account.MinimumPercent / percentToDecimal);
                         }
 
                     }
@@ -823,10 +824,10 @@ public class AddOrEditAccountDetailsForm : Form
                         // and halved.
                         account.PaymentAccumulated2 = account.PaymentAccumulated2 * (DateOnly.FromDateTime(DateTime.Now).DayNumber - account.LastPaymentDate2.Value.DayNumber) / (DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.AddMonths(-1).Month));
                         account.PaymentAccumulated2 = account.PaymentAccumulated2 / numOfSplits;
-                        account.PaymentAccumulated2 = Math.Round((decimal)account.PaymentAccumulated2, 2);
+                        account.PaymentAccumulated2 = Math.Round((decimal)-account.PaymentAccumulated2, 2);
                     }
 
-                    account.PaymentAccumulated = Math.Round((decimal)account.PaymentAccumulated, 2);
+                    account.PaymentAccumulated = Math.Round((decimal)-account.PaymentAccumulated, 2);
                     account.InterestAccumulated = Math.Round((decimal)account.InterestAccumulated, 2);
                     account.LastUpdated = DateOnly.FromDateTime(DateTime.Now);
 
@@ -854,7 +855,7 @@ public class AddOrEditAccountDetailsForm : Form
             }
             catch (Exception ex)
             {
-                result.Message = ex.InnerException.ToString();
+                result.Message = (ex.InnerException ?? ex).ToString();
                 result.ShowDialog();
             }
 
@@ -1274,9 +1275,5 @@ public class AddOrEditAccountDetailsForm : Form
     private System.Windows.Forms.TextBox LastStatementBalanceTextBox;
     private System.Windows.Forms.Label label1;
     private System.Windows.Forms.CheckBox IncludeInterestToMinPayCheckBox;
-    /// <summary>
-    /// The only type radio without a CheckedChanged handler, so checking it does not change which
-    /// inputs are enabled.
-    /// </summary>
     private System.Windows.Forms.RadioButton IsPlanRadio;
 }

@@ -1,7 +1,7 @@
 /*
  * Holds one imported bank transaction row and the logic that labels it with a store, a major tag
  * and minor tags. There are two tagging paths: Rules applies one hard-coded store and tag rule,
- * while SetTags sorts a set of CalnedorTagEntry rules and applies only the first one whose memo,
+ * while SetTags sorts a set of CalnedorTagEntry rules and applies, in order, each one whose memo,
  * store, major tag and amount conditions all pass. Every matcher treats "*" as a wildcard that
  * matches anything. Store and Major_Tag are overwritten by later matches, but minor tags build up
  * as a union.
@@ -143,8 +143,8 @@ namespace FinanceTrackerApplication
         }
         internal void SetTags(CalnedorTagEntry[] tags)
         {
-            // The sort order decides which matching rule wins, because the loop applies only the
-            // first match.
+            // Store rules sort first and major-tag rules next, so a later rule's conditions see the
+            // store and major tag that earlier rules set.
             tags = tags.Order().ToArray();
 
             foreach (CalnedorTagEntry tag in tags)
@@ -158,9 +158,6 @@ namespace FinanceTrackerApplication
                                 !(tag.Not_Equal_To_Amount != null && (decimal)tag.Not_Equal_To_Amount == Amount))
                             {
                                 ApplyTags(tag);
-                                // The loop stops at the first match, so later rules never apply
-                                // even if they also match.
-                                return;
                             }
             }
         }

@@ -24,6 +24,7 @@ namespace FinanceTrackerApplication
             StoresLbl = new Label();
             TagsLbl = new Label();
             EditTagRulesBtn = new Button();
+            RefreshBtn = new Button();
             dataGridView = new DataGridView();
             DateColumn = new DataGridViewTextBoxColumn();
             MemoColumn = new DataGridViewTextBoxColumn();
@@ -102,6 +103,16 @@ namespace FinanceTrackerApplication
             EditTagRulesBtn.UseVisualStyleBackColor = true;
             EditTagRulesBtn.Click += EditTagRulesBtn_Click;
             // 
+            // RefreshBtn
+            // 
+            RefreshBtn.Location = new Point(1188, 11);
+            RefreshBtn.Name = "RefreshBtn";
+            RefreshBtn.Size = new Size(86, 29);
+            RefreshBtn.TabIndex = 10;
+            RefreshBtn.Text = "Refresh";
+            RefreshBtn.UseVisualStyleBackColor = true;
+            RefreshBtn.Click += RefreshBtn_Click;
+            // 
             // dataGridView
             // 
             dataGridView.ColumnHeadersHeightSizeMode = DataGridViewColumnHeadersHeightSizeMode.AutoSize;
@@ -158,7 +169,8 @@ namespace FinanceTrackerApplication
             // 
             AutoScaleDimensions = new SizeF(8F, 20F);
             AutoScaleMode = AutoScaleMode.None;
-            ClientSize = new Size(1190, 484);
+            ClientSize = new Size(1286, 484);
+            Controls.Add(RefreshBtn);
             Controls.Add(dataGridView);
             Controls.Add(EditTagRulesBtn);
             Controls.Add(TagsLbl);
@@ -186,6 +198,7 @@ namespace FinanceTrackerApplication
         private Label StoresLbl;
         private Label TagsLbl;
         private Button EditTagRulesBtn;
+        private Button RefreshBtn;
         private DataGridView dataGridView;
         private DataGridViewTextBoxColumn DateColumn;
         private DataGridViewTextBoxColumn MemoColumn;

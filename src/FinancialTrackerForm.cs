@@ -261,10 +261,10 @@ namespace FinanceTrackerApplication
                 if (laterList.Count > 0) totalMiles = laterList.First().YTDMiles;
                 decimal grossIncome = lastYTD.TotalEarned + lateEarnings;
                 YTDTaxes = CalculateYTDTaxes(lastYTD.TotalEarned + lateEarnings, totalMiles);
-                // The mileage figure is subtracted as is, and since YTDTaxes is negative,
-                // subtracting it adds its size back. Gross 28000, miles 5000 and taxes -5200.91
-                // give 28200.91 × 0.07 = 1974.0637, stored as -1974.06.
-                Isha_Total_YTD = -Math.Round((grossIncome - totalMiles - YTDTaxes) * 0.07m, 2);
+                // The mileage figure is subtracted as is, and since YTDTaxes is negative, adding it
+                // takes the taxes off. Gross 28000, miles 5000 and taxes -5200.91 give
+                // 17799.09 × 0.07 = 1245.9363, stored as -1245.94.
+                Isha_Total_YTD = -Math.Round((grossIncome - totalMiles + YTDTaxes) * 0.07m, 2);
 
                 // Each level builds on the one before. For example, 500 and 100 in the two cash
                 // accounts make 600; 50 more in one quick account makes 650; a card owing 200

@@ -1,5 +1,7 @@
 using FinanceTrackerApplication;
 using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Migrations;
 
 namespace FinanceTrackerApplication.Tests
 {
@@ -50,6 +52,21 @@ namespace FinanceTrackerApplication.Tests
                     Assert.Equal("2023-03-05", command.ExecuteScalar());
                 }
             }
+        }
+
+        [Fact]
+        public void MigratingAStoredYearToDateCheckpointKeepsItsTotal()
+        {
+            Environment.SetEnvironmentVariable("XDG_DATA_HOME", Path.Combine(DataHome, "old"));
+            using (var db = Db())
+            {
+                db.GetService<IMigrator>().Migrate("20230307203556_AddedEarningsTables");
+                db.Database.ExecuteSqlRaw("INSERT INTO YTDEarnings (Date, Total, Miles, Uber, Lyft, DoorDash, GrubHub, Stripe, Fiverr, CashApp, Venmo) " +
+                    "VALUES ({0}, {1}, {2}, 0, 0, 0, 0, 0, 0, 0, {3})", "2023-03-01", 2800m, 10m, 40m);
+                db.Database.Migrate();
+            }
+            using (var db = Db())
+                Assert.Equal(2800m, db.YTDEarnings.Single().TotalEarned);
         }
 
         [Fact]

@@ -16,7 +16,7 @@ namespace FinanceTrackerApplication.Tests
 
         public SnapshotTests()
         {
-            // Gross 28000 less 5000 miles: taxes -5200.91 and a share of -1974.06.
+            // Gross 28000 less 5000 miles: taxes -5200.91 and a share of -1245.94.
             using (var db = Db())
             {
                 db.YTDEarnings.Add(new YTDEarningsEntry { Date = Today.AddDays(-20), TotalEarned = 27000m, Miles = 4000m });
@@ -82,9 +82,9 @@ namespace FinanceTrackerApplication.Tests
                 Assert.Equal(600m, entry.Total_Cash);
                 Assert.Equal(650m, entry.Total_Cash_QuickWithdrawal);
                 Assert.Equal(-5200.91m, entry.YTDTaxes);
-                Assert.Equal(-1974.06m, entry.Isha_Total_YTD);
+                Assert.Equal(-1245.94m, entry.Isha_Total_YTD);
                 Assert.Equal(450m - 10656.27m - 5200.91m, entry.Total);
-                Assert.Equal(entry.Total - 1974.06m - 5631.81m, entry.Isha_Total);
+                Assert.Equal(entry.Total - 1245.94m - 5631.81m, entry.Isha_Total);
                 Assert.Equal(entry.Total, entry.Adjusted_Total);
             }
             Assert.Single(Ui.Get<OxyPlot.WindowsForms.PlotView>(start, "plotView").Model.Series.OfType<OxyPlot.Series.LineSeries>().Single(s => s.Title == "Total").Points);

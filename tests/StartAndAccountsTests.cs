@@ -109,11 +109,14 @@ namespace FinanceTrackerApplication.Tests
                     Ui.Click(form, "SubmitBtn");
                 }
 
-                // A number that does not parse saves nothing.
+                // A number that does not parse saves nothing, nor does a plan left with both dates on today.
                 var bad = new AddOrEditAccountDetailsForm(accounts);
                 Ui.Get<RadioButton>(bad, "IsSubscriptionRadio").Checked = true;
                 Ui.Type(bad, "AccountNameTextBox", "Bad");
                 Ui.Type(bad, "MonthlyPaymentTextBox", "12x");
+                Ui.Click(bad, "SubmitBtn");
+                Ui.Get<RadioButton>(bad, "IsPlanRadio").Checked = true;
+                Ui.Type(bad, "MonthlyPaymentTextBox", "12");
                 Ui.Click(bad, "SubmitBtn");
             }
 
@@ -147,8 +150,13 @@ namespace FinanceTrackerApplication.Tests
             }
             AccountDetailsEntry stored = Ui.Get<ListBox>(accounts, "AccountsListBox").Items.Cast<AccountDetailsEntry>().Single(a => a.Name == "Sofa");
             var edit = new AddOrEditAccountDetailsForm(stored, accounts);
+            edit.Show();
             Assert.True(Ui.Get<TextBox>(edit, "MonthlyPaymentTextBox").Enabled);
             Assert.Equal(100m, decimal.Parse(Ui.Get<TextBox>(edit, "MonthlyPaymentTextBox").Text));
+            // A blank payment keeps the window open with the edits.
+            Ui.Type(edit, "MonthlyPaymentTextBox", "");
+            Ui.Click(edit, "SubmitBtn");
+            Assert.False(edit.IsDisposed);
             Ui.Type(edit, "MonthlyPaymentTextBox", "60");
             Ui.Get<DateTimePicker>(edit, "FirstMonthlyPaymentDateTimePicker").Value = DateTime.Today;
             start.Show();
@@ -219,6 +227,9 @@ namespace FinanceTrackerApplication.Tests
             card.LastPaymentDate = Today.AddDays(-15);
             using (var db = Db())
             {
+                // An account of no kind is passed over, and the ones after it are still updated.
+                db.AccountDetails.Add(new AccountDetailsEntry { Name = "Bank", LastPaymentDate = Today, NextPaymentDate = Today, LastUpdated = Today.AddDays(-9) });
+                db.SaveChanges();
                 db.AccountDetails.Add(card);
                 db.AccountDetails.Add(new AccountDetailsEntry { Name = "Music", IsSubscription = true, MonthlyPayment = 30m, LastPaymentDate = Today.AddDays(-10), NextPaymentDate = Today.AddDays(20), LastUpdated = Today.AddDays(-9) });
                 db.AccountDetails.Add(new AccountDetailsEntry { Name = "Sofa", IsPlan = true, MonthlyPayment = 100m, LastPaymentDate = Today.AddDays(-10), NextPaymentDate = Today.AddDays(10), LastUpdated = Today.AddDays(-9) });

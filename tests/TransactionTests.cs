@@ -103,6 +103,9 @@ namespace FinanceTrackerApplication.Tests
             Assert.Equal("ac", string.Concat(view.CurrentSheet.Select(t => t.Memo)));
 
             Ui.Get<DateTimePicker>(view, "startDateTimePicker").Value = new DateTime(2023, 7, 3);
+            Assert.Equal("ac", string.Concat(view.CurrentSheet.Select(t => t.Memo)));
+            Ui.Click(view, "RefreshBtn");
+            Assert.Equal("c", string.Concat(view.CurrentSheet.Select(t => t.Memo)));
             Ui.Type(view, "TagsTextBox", "*");
             Assert.Equal("cd", string.Concat(view.CurrentSheet.Select(t => t.Memo)));
             Ui.Get<DateTimePicker>(view, "endDateTimePicker").Value = new DateTime(2023, 7, 3);
@@ -111,22 +114,23 @@ namespace FinanceTrackerApplication.Tests
         }
 
         [Fact]
-        public void OnlyTheFirstMatchingRuleInRuleOrderApplies()
+        public void EveryMatchingRuleAppliesInRuleOrder()
         {
-            var rest = new CalnedorTagEntry { TagName = "rest", SetMinorTags = new[] { "x" } };
-            var major = new CalnedorTagEntry { TagName = "major", Memo_Contains = new[] { "GIANT" }, SetMajorTag = "Food" };
+            // Store rules run first and major-tag rules next, so each rule sees what the one before set.
+            var rest = new CalnedorTagEntry { TagName = "rest", IsMajorTag = new[] { "Food" }, SetMinorTags = new[] { "x" } };
+            var major = new CalnedorTagEntry { TagName = "major", IsStore = new[] { "Giant" }, SetMajorTag = "Food" };
             var store = new CalnedorTagEntry { TagName = "store", Memo_Contains = new[] { "GIANT" }, SetStore = "Giant" };
             CalnedorTransactionEntry row = Row("GIANT 12", -20m);
             row.SetTags(new[] { rest, major, store });
-            Assert.Equal("Giant", row.Store);
+            Assert.Equal(("Giant", "Food"), (row.Store, row.Major_Tag));
+            Assert.Equal(new[] { "x" }, row.Minor_Tags);
+
+            // A rule whose conditions fail is passed over, and so are the rules that rest on it.
+            row = Row("WEIS 12", -20m);
+            row.SetTags(new[] { rest, major, store });
+            Assert.Null(row.Store);
             Assert.Null(row.Major_Tag);
             Assert.Null(row.Minor_Tags);
-
-            // With the store rule passed over, the major-tag rule comes before the rest.
-            row = Row("GIANT 12", -20m);
-            row.SetTags(new[] { rest, major, new CalnedorTagEntry { TagName = "other", Memo_Contains = new[] { "WEIS" }, SetStore = "Weis" } });
-            Assert.Equal("Food", row.Major_Tag);
-            Assert.Null(row.Store);
         }
 
         [Fact]

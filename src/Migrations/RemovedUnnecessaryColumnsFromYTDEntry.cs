@@ -37,7 +37,7 @@ namespace FinanceTrackerApplication.Migrations
                 table: "YTDEarnings");
 
             migrationBuilder.DropColumn(
-                name: "Total",
+                name: "Venmo",
                 table: "YTDEarnings");
 
             migrationBuilder.DropColumn(
@@ -45,7 +45,7 @@ namespace FinanceTrackerApplication.Migrations
                 table: "YTDEarnings");
 
             migrationBuilder.RenameColumn(
-                name: "Venmo",
+                name: "Total",
                 table: "YTDEarnings",
                 newName: "TotalEarned");
         }
@@ -56,7 +56,7 @@ namespace FinanceTrackerApplication.Migrations
             migrationBuilder.RenameColumn(
                 name: "TotalEarned",
                 table: "YTDEarnings",
-                newName: "Venmo");
+                newName: "Total");
 
             migrationBuilder.AddColumn<decimal>(
                 name: "CashApp",
@@ -101,7 +101,7 @@ namespace FinanceTrackerApplication.Migrations
                 defaultValue: 0m);
 
             migrationBuilder.AddColumn<decimal>(
-                name: "Total",
+                name: "Venmo",
                 table: "YTDEarnings",
                 type: "TEXT",
                 nullable: false,
