@@ -22,9 +22,9 @@ namespace FinanceTrackerApplication
                 decimal payment = MonthlyPayment < AbsoluteMinimumPayment ? AbsoluteMinimumPayment.Value : MonthlyPayment;
                 if (IncludeInterestInMinimumPercent.Value)
                 {
-                    var percentment = LastStatementAmount * MinimumPercent / percent;
+                    var minPaymentMonthly = LastStatementAmount * MinimumPercent / percent;
                     decimal? interest_last_statement = LastStatementAmount * ((decimal)Math.Pow(1 + (double)(InterestRate / dailyRateDivisor).Value, DateTime.DaysInMonth(LastStatementDate.Value.Year, LastStatementDate.Value.Month)) - decimal.One);
-                    decimal possible_minimum_payment = (-(percentment + interest_last_statement)).Value;
+                    decimal possible_minimum_payment = (-(minPaymentMonthly + interest_last_statement)).Value;
                     if (payment < possible_minimum_payment)
                         payment = possible_minimum_payment;
                 }
@@ -32,7 +32,7 @@ namespace FinanceTrackerApplication
                 {
 
                     if (payment < -LastStatementAmount * MinimumPercent / percent)
-                        payment = -LastStatementAmount.Value * MinimumPercent.Value / 100;
+                        payment = -LastStatementAmount.Value * MinimumPercent.Value / percent;
                 }
                 if (NextPaymentDate2 != null)
                 {
@@ -57,7 +57,7 @@ namespace FinanceTrackerApplication
         public static bool UpdateAccounts()
         {
             // updates all accounts
-            int one = 1; int percent = 100; int dailyRateDivisor = 36500; int two = 2;
+            int percent = 100; int dailyRateDivisor = 36500;
             SaveResult saveResult = new SaveResult();
             using (var model = new FinanceModel())
             {
@@ -79,7 +79,7 @@ namespace FinanceTrackerApplication
                         else if(d.IsCredit || d.IsLoan)
                         {
 
-                            d.InterestAccumulated = d.LastStatementAmount * ((decimal)Math.Pow(1 + (double)d.InterestRate.Value / dailyRateDivisor, DateOnly.FromDateTime(DateTime.Now).DayNumber - d.LastStatementDate.Value.DayNumber) - one);
+                            d.InterestAccumulated = d.LastStatementAmount * ((decimal)Math.Pow(1 + (double)d.InterestRate.Value / dailyRateDivisor, DateOnly.FromDateTime(DateTime.Now).DayNumber - d.LastStatementDate.Value.DayNumber) - 1);
                             if (d.MonthlyPayment < d.AbsoluteMinimumPayment)
                             {
                                 d.PaymentAccumulated = (decimal)d.AbsoluteMinimumPayment;
@@ -92,9 +92,9 @@ namespace FinanceTrackerApplication
                             {
 
 
-                                var percentment = d.LastStatementAmount * d.MinimumPercent / percent;
+                                var minPaymentMonthly = d.LastStatementAmount * d.MinimumPercent / percent;
                                 decimal? interest_last_statement = d.LastStatementAmount * ((decimal)Math.Pow(1 + (double)(d.InterestRate / dailyRateDivisor).Value, DateTime.DaysInMonth(d.LastStatementDate.Value.Year, d.LastStatementDate.Value.Month)) - decimal.One);
-                                decimal possible_minimum_payment = (-(percentment + interest_last_statement)).Value;
+                                decimal possible_minimum_payment = (-(minPaymentMonthly + interest_last_statement)).Value;
                                 if (d.PaymentAccumulated < possible_minimum_payment)
                                 {
                                     d.PaymentAccumulated = possible_minimum_payment;
@@ -102,10 +102,10 @@ namespace FinanceTrackerApplication
                             }
                             else
                             {
-                                var percentment2 = -d.LastStatementAmount * d.MinimumPercent / percent;
-                                if (d.PaymentAccumulated < percentment2)
+                                var minPaymentByPercent = -d.LastStatementAmount * d.MinimumPercent / percent;
+                                if (d.PaymentAccumulated < minPaymentByPercent)
                                 {
-                                    d.PaymentAccumulated = -d.LastStatementAmount.Value * d.MinimumPercent.Value / 100;
+                                    d.PaymentAccumulated = -d.LastStatementAmount.Value * d.MinimumPercent.Value / percent;
                                 }
                             }
 
@@ -116,16 +116,16 @@ namespace FinanceTrackerApplication
                             {
                                 d.PaymentAccumulated2 = d.PaymentAccumulated;
                             }
-                            d.PaymentAccumulated = d.PaymentAccumulated * (decimal)(DateOnly.FromDateTime(DateTime.Now).DayNumber - d.LastPaymentDate.DayNumber)/ DateTime.DaysInMonth(DateTime.Now.AddMonths(-1).Year,DateTime.Now.AddMonths(-1).Month);
+                            d.PaymentAccumulated = d.PaymentAccumulated * (DateOnly.FromDateTime(DateTime.Now).DayNumber - d.LastPaymentDate.DayNumber)/ DateTime.DaysInMonth(DateTime.Now.AddMonths(-1).Year,DateTime.Now.AddMonths(-1).Month);
                             if(d.NextPaymentDate2 != null)
                             {
                                 d.PaymentAccumulated = d.PaymentAccumulated /2;
                                 d.PaymentAccumulated2 = d.PaymentAccumulated2* (DateOnly.FromDateTime(DateTime.Now).DayNumber - d.LastPaymentDate2.Value.DayNumber)/ DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.AddMonths(-1).Month);
-                                d.PaymentAccumulated2 = d.PaymentAccumulated2/two;
+                                d.PaymentAccumulated2 = d.PaymentAccumulated2/2;
                                 d.PaymentAccumulated2 = Math.Round(d.PaymentAccumulated2.Value, 2);
                             }
 
-                            d.PaymentAccumulated = Math.Round((decimal)d.PaymentAccumulated, 2);
+                            d.PaymentAccumulated = Math.Round(d.PaymentAccumulated, 2);
 
 
                             d.InterestAccumulated = Math.Round((decimal)d.InterestAccumulated, 2);
