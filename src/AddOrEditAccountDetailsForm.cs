@@ -12,17 +12,10 @@
 
 namespace FinanceTrackerApplication;
 
-#pragma warning disable CS8618
-
 
 
 public class AddOrEditAccountDetailsForm : Form
 {
-    /// <summary>
-    /// Subtracted from the compounded growth factor in the interest formulas, so the result is only
-    /// the growth on top of the balance and not the balance itself.
-    /// </summary>
-    int months = 1;
     /// <summary>
     /// Turns a percentage as typed into a fraction: a minimum of 2 becomes 2 / 100 = 0.02.
     /// </summary>
@@ -33,8 +26,7 @@ public class AddOrEditAccountDetailsForm : Form
     /// </summary>
     int inDecimalYear = 36500;
     /// <summary>
-    /// Divisor applied to the second payment's share when the monthly payment is split over two
-    /// dates.
+    /// Divisor applied to each payment's share when the monthly payment is split over two dates.
     /// </summary>
     int numOfSplits = 2;
 
@@ -151,12 +143,12 @@ public class AddOrEditAccountDetailsForm : Form
             IncludeInterestToMinPayCheckBox.Checked = (bool)this.entry.IncludeInterestInMinimumPercent;
             // Checking the box raises its CheckedChanged handler, which enables the second date
             // picker before it is filled below.
-            UseSecondMonthlyPaymentCheckBox.Checked = (this.entry.NextPaymentDate2 != null) ? true : false;
+            UseSecondMonthlyPaymentCheckBox.Checked = this.entry.NextPaymentDate2 != null;
 
       if(this.entry.NextPaymentDate2 != null)
       {
                 UseSecondMonthlyPaymentCheckBox.Checked = true;
-        SecondMonthlyPaymentDateTImePicker.Value = new DateTime(this.entry.NextPaymentDate2.Value.Year, this.entry.NextPaymentDate2.Value.Month, this.entry.NextPaymentDate2.Value.Day);
+        SecondMonthlyPaymentDateTimePicker.Value = new DateTime(this.entry.NextPaymentDate2.Value.Year, this.entry.NextPaymentDate2.Value.Month, this.entry.NextPaymentDate2.Value.Day);
       }
 
         }
@@ -195,7 +187,7 @@ public class AddOrEditAccountDetailsForm : Form
             
             if(UseSecondMonthlyPaymentCheckBox.Checked)
             {
-                SecondMonthlyPaymentDateTImePicker.Enabled = true;
+                SecondMonthlyPaymentDateTimePicker.Enabled = true;
             }
         }
         else if(IsSubscriptionRadio.Checked)
@@ -208,7 +200,7 @@ public class AddOrEditAccountDetailsForm : Form
             LastStatementDateTimePicker.Enabled = false;
             FirstMonthlyPaymentDateTimePicker.Enabled = true;
             UseSecondMonthlyPaymentCheckBox.Enabled = false;
-            SecondMonthlyPaymentDateTImePicker.Enabled = false;
+            SecondMonthlyPaymentDateTimePicker.Enabled = false;
         }
         else if(IsPlanRadio.Checked)
         {
@@ -220,7 +212,7 @@ public class AddOrEditAccountDetailsForm : Form
             LastStatementDateTimePicker.Enabled = true;
             FirstMonthlyPaymentDateTimePicker.Enabled = true;
             UseSecondMonthlyPaymentCheckBox.Enabled = false;
-            SecondMonthlyPaymentDateTImePicker.Enabled = false;
+            SecondMonthlyPaymentDateTimePicker.Enabled = false;
         }
     }
 
@@ -231,11 +223,11 @@ public class AddOrEditAccountDetailsForm : Form
     {
         if(UseSecondMonthlyPaymentCheckBox.Checked)
         {
-            SecondMonthlyPaymentDateTImePicker.Enabled = true;
+            SecondMonthlyPaymentDateTimePicker.Enabled = true;
         }
         else if(!UseSecondMonthlyPaymentCheckBox.Checked)
         {
-            SecondMonthlyPaymentDateTImePicker.Enabled = false;
+            SecondMonthlyPaymentDateTimePicker.Enabled = false;
         }
     }
 
@@ -286,9 +278,9 @@ public class AddOrEditAccountDetailsForm : Form
             // show at once.
             foreach (var form in Application.OpenForms)
             {
-                if (form is StartForm)
+                if (form is StartForm startForm)
                 {
-                    (form as StartForm).UpdatePaymentInThePastTable();
+                    startForm.UpdatePaymentInThePastTable();
 
                 }
             }
@@ -385,7 +377,7 @@ public class AddOrEditAccountDetailsForm : Form
                 {
                     // The second payment dates are set only when the split box is ticked, with the
                     // last second payment one month before the next.
-                    obj.NextPaymentDate2 = DateOnly.FromDateTime(SecondMonthlyPaymentDateTImePicker.Value);
+                    obj.NextPaymentDate2 = DateOnly.FromDateTime(SecondMonthlyPaymentDateTimePicker.Value);
                     obj.LastPaymentDate2 = obj.NextPaymentDate2.Value.AddMonths(-1);
                 }
 
@@ -403,7 +395,7 @@ public class AddOrEditAccountDetailsForm : Form
                 // - 1). Example: -1000 at 18% over 30 days gives (1.000493 ^ 30 - 1) ≈ 0.0149, so
                 // about -14.90. Math.Pow works in double, so the factor is converted back to
                 // decimal.
-                obj.InterestAccumulated = obj.LastStatementAmount * ((decimal)Math.Pow(1 + (double)obj.InterestRate / inDecimalYear, DateOnly.FromDateTime(DateTime.Now).DayNumber - obj.LastStatementDate.Value.DayNumber) - months);
+                obj.InterestAccumulated = obj.LastStatementAmount * ((decimal)Math.Pow(1 + (double)obj.InterestRate / inDecimalYear, DateOnly.FromDateTime(DateTime.Now).DayNumber - obj.LastStatementDate.Value.DayNumber) - 1);
 
                 
 
@@ -429,7 +421,7 @@ public class AddOrEditAccountDetailsForm : Form
                     // Both parts are negative for a negative balance, so negating their sum gives
                     // a positive floor: with a 2% minimum, -20 + -15.40 gives 35.40, and a payment
                     // of 25 is raised to it.
-                    decimal minPayment = (decimal)(-(minPaymentMonthly + minPaymentWithInterestMonthly));
+                    decimal minPayment = -(minPaymentMonthly + minPaymentWithInterestMonthly);
 
                     if (obj.PaymentAccumulated < minPayment)
                     {
@@ -442,7 +434,7 @@ public class AddOrEditAccountDetailsForm : Form
                     // * 2 / 100 = 20, so a payment of 25 stays.
                     if (obj.PaymentAccumulated < -obj.LastStatementAmount * obj.MinimumPercent / percentToDecimal)
                     {
-                        obj.PaymentAccumulated = (decimal)(-obj.LastStatementAmount * obj.MinimumPercent / 100);
+                        obj.PaymentAccumulated = (decimal)(-obj.LastStatementAmount * obj.MinimumPercent / percentToDecimal);
                     }
 
                 }
@@ -463,8 +455,8 @@ public class AddOrEditAccountDetailsForm : Form
                     // A split payment charges half of the prorated amount to each date. The second
                     // half is prorated from its own last payment date and then halved, negated and
                     // rounded.
-                    obj.PaymentAccumulated = obj.PaymentAccumulated / 2;
-                    obj.PaymentAccumulated2 = obj.PaymentAccumulated2 * ((decimal)(DateOnly.FromDateTime(DateTime.Now).DayNumber - obj.LastPaymentDate2.Value.DayNumber)) / DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.AddMonths(-1).Month);
+                    obj.PaymentAccumulated = obj.PaymentAccumulated / numOfSplits;
+                    obj.PaymentAccumulated2 = obj.PaymentAccumulated2 * (DateOnly.FromDateTime(DateTime.Now).DayNumber - obj.LastPaymentDate2.Value.DayNumber) / DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.AddMonths(-1).Month);
                     obj.PaymentAccumulated2 = obj.PaymentAccumulated2 / numOfSplits;
                     obj.PaymentAccumulated2 = -obj.PaymentAccumulated2;
                     obj.PaymentAccumulated2 = Math.Round((decimal)obj.PaymentAccumulated2, 2);
@@ -473,7 +465,7 @@ public class AddOrEditAccountDetailsForm : Form
 
                 // Negated so that accumulated payments are stored as negative amounts, like the
                 // subscription and plan figures.
-                obj.PaymentAccumulated = Math.Round((decimal)-obj.PaymentAccumulated, 2);
+                obj.PaymentAccumulated = Math.Round(-obj.PaymentAccumulated, 2);
                 obj.InterestAccumulated = Math.Round((decimal)obj.InterestAccumulated, 2);
                 obj.LastUpdated = DateOnly.FromDateTime(DateTime.Now);
 
@@ -497,7 +489,7 @@ public class AddOrEditAccountDetailsForm : Form
                 if (obj.NextPaymentDate == obj.LastPaymentDate) { return false; }
                 obj.PaymentAccumulated = -obj.MonthlyPayment *(DateOnly.FromDateTime(DateTime.Now).DayNumber - obj.LastPaymentDate.DayNumber) / (obj.NextPaymentDate.DayNumber - obj.LastPaymentDate.DayNumber);
                 obj.LastUpdated = DateOnly.FromDateTime(DateTime.Now);
-                obj.PaymentAccumulated = Math.Round((decimal)obj.PaymentAccumulated, 2);
+                obj.PaymentAccumulated = Math.Round(obj.PaymentAccumulated, 2);
 
                 container.AccountDetails.Add(obj);
             }
@@ -617,7 +609,7 @@ public class AddOrEditAccountDetailsForm : Form
                 // as loaded.
                 if (UseSecondMonthlyPaymentCheckBox.Checked)
                  {
-                    obj.NextPaymentDate2 = DateOnly.FromDateTime(SecondMonthlyPaymentDateTImePicker.Value);
+                    obj.NextPaymentDate2 = DateOnly.FromDateTime(SecondMonthlyPaymentDateTimePicker.Value);
                     obj.LastPaymentDate2 = obj.NextPaymentDate2.Value.AddMonths(-1);
                 }
 
@@ -649,18 +641,18 @@ public class AddOrEditAccountDetailsForm : Form
                 {
                     decimal minPaymentMonthly = (decimal)(obj.LastStatementAmount * obj.MinimumPercent / percentToDecimal);
                     decimal minPaymentWithInterestMonthly = (decimal)(obj.LastStatementAmount * ((decimal)Math.Pow(1.0 + (double)(obj.InterestRate / inDecimalYear), DateTime.DaysInMonth(obj.LastStatementDate.Value.Year, obj.LastStatementDate.Value.Month)) - decimal.One));
-                    decimal minPayment = (decimal)(-(minPaymentMonthly + minPaymentWithInterestMonthly));
+                    decimal minPayment = -(minPaymentMonthly + minPaymentWithInterestMonthly);
 
                     if (obj.PaymentAccumulated < minPayment)
                     {
-                        obj.PaymentAccumulated = (decimal)minPayment;
+                        obj.PaymentAccumulated = minPayment;
                     }
                 }
                 else
                 {
                     if (obj.PaymentAccumulated < -obj.LastStatementAmount * obj.MinimumPercent / percentToDecimal)
                     {
-                        obj.PaymentAccumulated = (decimal)(-(decimal)obj.LastStatementAmount * (decimal)obj.MinimumPercent / 100);
+                        obj.PaymentAccumulated = -(decimal)obj.LastStatementAmount * (decimal)obj.MinimumPercent / percentToDecimal;
                     }
 
                 }
@@ -674,7 +666,7 @@ public class AddOrEditAccountDetailsForm : Form
 
                 if (obj.NextPaymentDate2 != null)
                 {
-                    obj.PaymentAccumulated = obj.PaymentAccumulated / 2;
+                    obj.PaymentAccumulated = obj.PaymentAccumulated / numOfSplits;
 
                     obj.PaymentAccumulated2 = obj.PaymentAccumulated2 * (DateOnly.FromDateTime(DateTime.Now).DayNumber - obj.LastPaymentDate2.Value.DayNumber) / (DateTime.DaysInMonth(DateTime.Now.Year, DateTime.Now.AddMonths(-1).Month));
                     obj.PaymentAccumulated2 = obj.PaymentAccumulated2 / numOfSplits;
@@ -683,7 +675,7 @@ public class AddOrEditAccountDetailsForm : Form
                     obj.PaymentAccumulated2 = Math.Round((decimal)-obj.PaymentAccumulated2, 2);
                 }
 
-                obj.PaymentAccumulated = Math.Round((decimal)-obj.PaymentAccumulated, 2);
+                obj.PaymentAccumulated = Math.Round(-obj.PaymentAccumulated, 2);
                 obj.InterestAccumulated = Math.Round((decimal)obj.InterestAccumulated, 2);
                 obj.LastUpdated = DateOnly.FromDateTime(DateTime.Now);
 
@@ -704,7 +696,7 @@ public class AddOrEditAccountDetailsForm : Form
                 if (obj.NextPaymentDate == obj.LastPaymentDate) { return false; }
                 obj.PaymentAccumulated = -obj.MonthlyPayment * (DateOnly.FromDateTime(DateTime.Now).DayNumber - obj.LastPaymentDate.DayNumber) / (obj.NextPaymentDate.DayNumber - obj.LastPaymentDate.DayNumber);
                 obj.LastUpdated = DateOnly.FromDateTime(DateTime.Now);
-                obj.PaymentAccumulated = Math.Round((decimal)obj.PaymentAccumulated, 2);
+                obj.PaymentAccumulated = Math.Round(obj.PaymentAccumulated, 2);
 
             }
             try
@@ -745,7 +737,7 @@ public class AddOrEditAccountDetailsForm : Form
 
         using (var container = new FinanceModel())
         {
-            var accounts = container.AccountDetails.ToList(); ;
+            var accounts = container.AccountDetails.ToList();
 
 
             for (int i = 0; i < accounts.Count; i++)
@@ -774,7 +766,7 @@ public class AddOrEditAccountDetailsForm : Form
 
                     // Same interest formula as in AddAccount, applied to the stored balance, rate
                     // and statement date.
-                    account.InterestAccumulated = account.LastStatementAmount * ((decimal)Math.Pow(1.0 + (double)account.InterestRate / inDecimalYear, DateOnly.FromDateTime(DateTime.Now).DayNumber - account.LastStatementDate.Value.DayNumber) - months);
+                    account.InterestAccumulated = account.LastStatementAmount * ((decimal)Math.Pow(1.0 + (double)account.InterestRate / inDecimalYear, DateOnly.FromDateTime(DateTime.Now).DayNumber - account.LastStatementDate.Value.DayNumber) - 1);
 
 
 
@@ -794,18 +786,18 @@ public class AddOrEditAccountDetailsForm : Form
                     {
                         decimal minPaymentMonthly = (decimal)(account.LastStatementAmount * account.MinimumPercent / percentToDecimal);
                         decimal minPaymentWithInterestMonthly = (decimal)(account.LastStatementAmount * ((decimal)Math.Pow(1.0 + (double)(account.InterestRate / inDecimalYear), DateTime.DaysInMonth(account.LastStatementDate.Value.Year, account.LastStatementDate.Value.Month)) - decimal.One));
-                        decimal minPayment = (decimal)(-(minPaymentMonthly + minPaymentWithInterestMonthly));
+                        decimal minPayment = -(minPaymentMonthly + minPaymentWithInterestMonthly);
                         
                         if (account.PaymentAccumulated < minPayment)
                         {
-                            account.PaymentAccumulated = (decimal)minPayment;
+                            account.PaymentAccumulated = minPayment;
                         }
                     }
                     else
                     {
                         if (account.PaymentAccumulated < -account.LastStatementAmount * account.MinimumPercent / percentToDecimal)
                         {
-                            account.PaymentAccumulated = (decimal)(-(decimal)account.LastStatementAmount * (decimal)account.MinimumPercent / percentToDecimal);
+                            account.PaymentAccumulated = -(decimal)account.LastStatementAmount * (decimal)account.MinimumPercent / percentToDecimal;
                         }
 
                     }
@@ -818,7 +810,7 @@ public class AddOrEditAccountDetailsForm : Form
 
                     if (account.NextPaymentDate2 != null)
                     {
-                        account.PaymentAccumulated = account.PaymentAccumulated / 2;
+                        account.PaymentAccumulated = account.PaymentAccumulated / numOfSplits;
 
                         // The second share is prorated from the stored second last payment date
                         // and halved.
@@ -827,7 +819,7 @@ public class AddOrEditAccountDetailsForm : Form
                         account.PaymentAccumulated2 = Math.Round((decimal)-account.PaymentAccumulated2, 2);
                     }
 
-                    account.PaymentAccumulated = Math.Round((decimal)-account.PaymentAccumulated, 2);
+                    account.PaymentAccumulated = Math.Round(-account.PaymentAccumulated, 2);
                     account.InterestAccumulated = Math.Round((decimal)account.InterestAccumulated, 2);
                     account.LastUpdated = DateOnly.FromDateTime(DateTime.Now);
 
@@ -886,7 +878,7 @@ public class AddOrEditAccountDetailsForm : Form
             
             if(UseSecondMonthlyPaymentCheckBox.Checked)
             {
-                SecondMonthlyPaymentDateTImePicker.Enabled = true;
+                SecondMonthlyPaymentDateTimePicker.Enabled = true;
             }
         }
         else if (IsSubscriptionRadio.Checked)
@@ -899,7 +891,7 @@ public class AddOrEditAccountDetailsForm : Form
             LastStatementDateTimePicker.Enabled = false;
             FirstMonthlyPaymentDateTimePicker.Enabled = true;
             UseSecondMonthlyPaymentCheckBox.Enabled = false;
-            SecondMonthlyPaymentDateTImePicker.Enabled = false;
+            SecondMonthlyPaymentDateTimePicker.Enabled = false;
         }
     }
 
@@ -946,11 +938,11 @@ public class AddOrEditAccountDetailsForm : Form
         this.FirstMonthlyPaymentDateTimePicker = new System.Windows.Forms.DateTimePicker();
         this.LastStatementDateTimePicker = new System.Windows.Forms.DateTimePicker();
         this.SecondMonthlyPaymentLbl = new System.Windows.Forms.Label();
-        this.SecondMonthlyPaymentDateTImePicker = new System.Windows.Forms.DateTimePicker();
+        this.SecondMonthlyPaymentDateTimePicker = new System.Windows.Forms.DateTimePicker();
         this.UseSecondMonthlyPaymentCheckBox = new System.Windows.Forms.CheckBox();
         this.SubmitBtn = new System.Windows.Forms.Button();
         this.LastStatementBalanceTextBox = new System.Windows.Forms.TextBox();
-        this.label1 = new System.Windows.Forms.Label();
+        this.LastStatementBalanceLbl = new System.Windows.Forms.Label();
         this.IncludeInterestToMinPayCheckBox = new System.Windows.Forms.CheckBox();
         this.AccountTypeRadioGroup.SuspendLayout();
         this.SuspendLayout();
@@ -1149,13 +1141,13 @@ public class AddOrEditAccountDetailsForm : Form
         this.SecondMonthlyPaymentLbl.TabIndex = 16;
         this.SecondMonthlyPaymentLbl.Text = "Second Monthly Payment";
         // 
-        // SecondMonthlyPaymentDateTImePicker
+        // SecondMonthlyPaymentDateTimePicker
         // 
-        this.SecondMonthlyPaymentDateTImePicker.Enabled = false;
-        this.SecondMonthlyPaymentDateTImePicker.Location = new System.Drawing.Point(12, 542);
-        this.SecondMonthlyPaymentDateTImePicker.Name = "SecondMonthlyPaymentDateTImePicker";
-        this.SecondMonthlyPaymentDateTImePicker.Size = new System.Drawing.Size(250, 27);
-        this.SecondMonthlyPaymentDateTImePicker.TabIndex = 17;
+        this.SecondMonthlyPaymentDateTimePicker.Enabled = false;
+        this.SecondMonthlyPaymentDateTimePicker.Location = new System.Drawing.Point(12, 542);
+        this.SecondMonthlyPaymentDateTimePicker.Name = "SecondMonthlyPaymentDateTimePicker";
+        this.SecondMonthlyPaymentDateTimePicker.Size = new System.Drawing.Size(250, 27);
+        this.SecondMonthlyPaymentDateTimePicker.TabIndex = 17;
         // 
         // UseSecondMonthlyPaymentCheckBox
         // 
@@ -1187,14 +1179,14 @@ public class AddOrEditAccountDetailsForm : Form
         this.LastStatementBalanceTextBox.TabIndex = 20;
         this.LastStatementBalanceTextBox.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.NumberTextBox_KeyPress);
         // 
-        // label1
+        // LastStatementBalanceLbl
         // 
-        this.label1.AutoSize = true;
-        this.label1.Location = new System.Drawing.Point(148, 198);
-        this.label1.Name = "label1";
-        this.label1.Size = new System.Drawing.Size(167, 20);
-        this.label1.TabIndex = 21;
-        this.label1.Text = "Last Statement Balance ";
+        this.LastStatementBalanceLbl.AutoSize = true;
+        this.LastStatementBalanceLbl.Location = new System.Drawing.Point(148, 198);
+        this.LastStatementBalanceLbl.Name = "LastStatementBalanceLbl";
+        this.LastStatementBalanceLbl.Size = new System.Drawing.Size(167, 20);
+        this.LastStatementBalanceLbl.TabIndex = 21;
+        this.LastStatementBalanceLbl.Text = "Last Statement Balance ";
         // 
         // IncludeInterestToMinPayCheckBox
         // 
@@ -1212,11 +1204,11 @@ public class AddOrEditAccountDetailsForm : Form
         this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
         this.ClientSize = new System.Drawing.Size(420, 581);
         this.Controls.Add(this.IncludeInterestToMinPayCheckBox);
-        this.Controls.Add(this.label1);
+        this.Controls.Add(this.LastStatementBalanceLbl);
         this.Controls.Add(this.LastStatementBalanceTextBox);
         this.Controls.Add(this.SubmitBtn);
         this.Controls.Add(this.UseSecondMonthlyPaymentCheckBox);
-        this.Controls.Add(this.SecondMonthlyPaymentDateTImePicker);
+        this.Controls.Add(this.SecondMonthlyPaymentDateTimePicker);
         this.Controls.Add(this.SecondMonthlyPaymentLbl);
         this.Controls.Add(this.LastStatementDateTimePicker);
         this.Controls.Add(this.FirstMonthlyPaymentDateTimePicker);
@@ -1269,11 +1261,11 @@ public class AddOrEditAccountDetailsForm : Form
     private System.Windows.Forms.DateTimePicker FirstMonthlyPaymentDateTimePicker;
     private System.Windows.Forms.DateTimePicker LastStatementDateTimePicker;
     private System.Windows.Forms.Label SecondMonthlyPaymentLbl;
-    private System.Windows.Forms.DateTimePicker SecondMonthlyPaymentDateTImePicker;
+    private System.Windows.Forms.DateTimePicker SecondMonthlyPaymentDateTimePicker;
     private System.Windows.Forms.CheckBox UseSecondMonthlyPaymentCheckBox;
     private System.Windows.Forms.Button SubmitBtn;
     private System.Windows.Forms.TextBox LastStatementBalanceTextBox;
-    private System.Windows.Forms.Label label1;
+    private System.Windows.Forms.Label LastStatementBalanceLbl;
     private System.Windows.Forms.CheckBox IncludeInterestToMinPayCheckBox;
     private System.Windows.Forms.RadioButton IsPlanRadio;
 }

@@ -105,7 +105,7 @@ namespace FinanceTrackerApplication.Tests
                     Ui.Get<DateTimePicker>(form, "LastStatementDateTimePicker").Value = DateTime.Today.AddDays(-30);
                     Ui.Get<DateTimePicker>(form, "FirstMonthlyPaymentDateTimePicker").Value = DateTime.Today.AddDays(15);
                     Ui.Get<CheckBox>(form, "UseSecondMonthlyPaymentCheckBox").Checked = kind == "IsCreditRadio";
-                    Ui.Get<DateTimePicker>(form, "SecondMonthlyPaymentDateTImePicker").Value = DateTime.Today.AddDays(1);
+                    Ui.Get<DateTimePicker>(form, "SecondMonthlyPaymentDateTimePicker").Value = DateTime.Today.AddDays(1);
                     Ui.Click(form, "SubmitBtn");
                 }
 
