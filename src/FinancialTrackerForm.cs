@@ -178,7 +178,6 @@ namespace FinanceTrackerApplication
         private void LoadSQL()
         {
             AccountDetailsEntry.UpdateAccounts();
-            SaveResult result = new SaveResult();
             FailParse failMessage = new FailParse(this);
             // Slots 0–18 and 22–26 are the balance boxes and 19–21 the three pending rows, so
             // adding a box means growing the array and giving it a free index.
@@ -260,7 +259,7 @@ namespace FinanceTrackerApplication
                 decimal totalMiles = lastYTD.Miles;
                 if (laterList.Count > 0) totalMiles = laterList.First().YTDMiles;
                 decimal grossIncome = lastYTD.TotalEarned + lateEarnings;
-                YTDTaxes = CalculateYTDTaxes(lastYTD.TotalEarned + lateEarnings, totalMiles);
+                YTDTaxes = CalculateYTDTaxes(grossIncome, totalMiles);
                 // The mileage figure is subtracted as is, and since YTDTaxes is negative, adding it
                 // takes the taxes off. Gross 28000, miles 5000 and taxes -5200.91 give
                 // 17799.09 × 0.07 = 1245.9363, stored as -1245.94.
@@ -409,7 +408,6 @@ namespace FinanceTrackerApplication
         private void SaveSQL()
         {
             SaveResult result = new SaveResult();
-            DateTime timeNow = DateTime.Now;
 
             using (FinanceModel model = new FinanceModel())
             {
@@ -485,9 +483,9 @@ namespace FinanceTrackerApplication
                     {
                         // Every open StartForm is redrawn so that its plot includes the entry just
                         // saved.
-                        if (form is StartForm)
+                        if (form is StartForm startForm)
                         {
-                            ((StartForm)form).MakePlot();
+                            startForm.MakePlot();
                         }
                     }
                     //will upload the SQLite file
@@ -566,7 +564,7 @@ namespace FinanceTrackerApplication
             decimal taxBreaks = incomeTaxable - stdDeduction >= 0 ? incomeTaxable - stdDeduction : 0;
             decimal regIncTax = 0;
             // The ranges do not overlap, so exactly one branch runs for any value of taxBreaks;
-            // each branch adds the tax owed up to its lower bound (the fixed product) to its rate
+            // each branch adds the tax owed up to its lower bound (the fixed amount) to its rate
             // on the part of taxBreaks above that bound.
             if (taxBreaks <= 10275)
             {
@@ -578,23 +576,23 @@ namespace FinanceTrackerApplication
             }
             else if (taxBreaks <= 89075 && taxBreaks > 41775)
             {
-                regIncTax = 48075 * 0.1m + (taxBreaks - 41775) * 0.22m;
+                regIncTax = 4807.5m + (taxBreaks - 41775) * 0.22m;
             }
             else if (taxBreaks <= 170050 && taxBreaks > 89075)
             {
-                regIncTax = 152135 * 0.1m + (taxBreaks - 89075) * 0.24m;
+                regIncTax = 15213.5m + (taxBreaks - 89075) * 0.24m;
             }
             else if (taxBreaks <= 215950 && taxBreaks > 170050)
             {
-                regIncTax = 346475 * 0.1m + (taxBreaks - 170050) * 0.32m;
+                regIncTax = 34647.5m + (taxBreaks - 170050) * 0.32m;
             }
             else if (taxBreaks <= 539900 && taxBreaks > 215950)
             {
-                regIncTax = 493355 * 0.1m + (taxBreaks - 215950) * 0.35m;
+                regIncTax = 49335.5m + (taxBreaks - 215950) * 0.35m;
             }
             else
             {
-                regIncTax = 1627185 * 0.1m + (taxBreaks - 539900) * 0.37m;
+                regIncTax = 162718.5m + (taxBreaks - 539900) * 0.37m;
             }
 
             // The total adds the income tax to the full combined amount.
