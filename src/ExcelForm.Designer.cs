@@ -123,7 +123,7 @@ namespace FinanceTrackerApplication
             dataGridView.RowTemplate.Height = 29;
             dataGridView.Size = new Size(1157, 421);
             dataGridView.TabIndex = 9;
-            dataGridView.CellContentClick += dataGridView1_CellContentClick;
+            dataGridView.CellContentClick += dataGridView_CellContentClick;
             // 
             // DateColumn
             // 

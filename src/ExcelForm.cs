@@ -18,7 +18,6 @@ namespace FinanceTrackerApplication
         internal ExcelForm(CalnedorTransactionEntry[] sheet)
         {
             InitializeComponent();
-            // delegate & lambda here
             startDate = sheet.Min(e => e.Date).Value;
             endDate = sheet.Max(e => e.Date).Value;
             
@@ -94,8 +93,7 @@ namespace FinanceTrackerApplication
 
         private void EditTagRulesBtn_Click(object sender, EventArgs e)
         {
-            CalnedorTransactionTaggingRulesForm fTTRF = new CalnedorTransactionTaggingRulesForm();
-            fTTRF.Show();
+            new CalnedorTransactionTaggingRulesForm().Show();
         }
         private void UpdateStores()
         {
@@ -127,7 +125,7 @@ namespace FinanceTrackerApplication
             }
         }
 
-        private void dataGridView1_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        private void dataGridView_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
 
         }

@@ -6,7 +6,7 @@ namespace FinanceTrackerApplication
 {
     public partial class FailParse : Form
     {
-        FinancialTrackerForm PrntForm = new FinancialTrackerForm();
+        FinancialTrackerForm PrntForm;
         public FailParse(FinancialTrackerForm prntForm)
         {
             InitializeComponent();

@@ -13,13 +13,13 @@ namespace FinanceTrackerApplication
     {
         private IContainer? components = null;
         private Button OkayButton;
-        private Label FailedSaveLbl;
+        private Label MessageLbl;
 
         /// <summary>
         /// The label is AutoSize, so setting Message before showing the dialog lets the load
         /// handler size the form to that text.
         /// </summary>
-        public string Message { get { return FailedSaveLbl.Text; } set { FailedSaveLbl.Text = value; } }
+        public string Message { get { return MessageLbl.Text; } set { MessageLbl.Text = value; } }
         public string Title { get { return Text; } set { Text = value; } }
         public SaveResult()
         {
@@ -31,11 +31,11 @@ namespace FinanceTrackerApplication
             Close();
         }
 
-        private void FailedSave_Load(object sender, EventArgs e)
+        private void SaveResult_Load(object sender, EventArgs e)
         {
             // For example, a 300x20 label gives a 380x170 form, and the button sits 100 below the
             // top edge minus that offset, at y=70.
-            Size = FailedSaveLbl.Size + new Size(80, 150);
+            Size = MessageLbl.Size + new Size(80, 150);
 
             OkayButton.Location = new Point((Width-OkayButton.Width)/2, Height-100);
         }
@@ -53,7 +53,7 @@ namespace FinanceTrackerApplication
         {
             ComponentResourceManager resources = new ComponentResourceManager(typeof(SaveResult));
             OkayButton = new Button();
-            FailedSaveLbl = new Label();
+            MessageLbl = new Label();
             SuspendLayout();
             // 
             // OkayButton
@@ -66,26 +66,26 @@ namespace FinanceTrackerApplication
             OkayButton.UseVisualStyleBackColor = true;
             OkayButton.Click += OkayButton_Click;
             // 
-            // FailedSaveLbl
+            // MessageLbl
             // 
-            FailedSaveLbl.AutoSize = true;
-            FailedSaveLbl.Location = new Point(40, 40);
-            FailedSaveLbl.Name = "FailedSaveLbl";
-            FailedSaveLbl.Size = new Size(140, 20);
-            FailedSaveLbl.TabIndex = 1;
-            FailedSaveLbl.Text = "Message Goes Here";
+            MessageLbl.AutoSize = true;
+            MessageLbl.Location = new Point(40, 40);
+            MessageLbl.Name = "MessageLbl";
+            MessageLbl.Size = new Size(140, 20);
+            MessageLbl.TabIndex = 1;
+            MessageLbl.Text = "Message Goes Here";
             // 
             // SaveResult
             // 
             AutoScaleDimensions = new SizeF(8F, 20F);
             AutoScaleMode = AutoScaleMode.None;
             ClientSize = new Size(874, 367);
-            Controls.Add(FailedSaveLbl);
+            Controls.Add(MessageLbl);
             Controls.Add(OkayButton);
             Icon = (Icon)resources.GetObject("$this.Icon");
             Name = "SaveResult";
             Text = "Failed Save";
-            Load += FailedSave_Load;
+            Load += SaveResult_Load;
             ResumeLayout(false);
             PerformLayout();
         }
