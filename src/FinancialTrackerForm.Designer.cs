@@ -24,7 +24,7 @@ namespace FinanceTrackerApplication
             this.aidvantageLbl = new System.Windows.Forms.Label();
             this.paypalLbl = new System.Windows.Forms.Label();
             this.dfsLbl = new System.Windows.Forms.Label();
-            this.driveCard = new System.Windows.Forms.Label();
+            this.driveLbl = new System.Windows.Forms.Label();
             this.dadLbl = new System.Windows.Forms.Label();
             this.CalnedorTextBox = new System.Windows.Forms.TextBox();
             this.cashTextBox = new System.Windows.Forms.TextBox();
@@ -186,15 +186,15 @@ namespace FinanceTrackerApplication
             this.dfsLbl.TabIndex = 7;
             this.dfsLbl.Text = "DFS";
             // 
-            // driveCard
+            // driveLbl
             // 
-            this.driveCard.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
-            this.driveCard.AutoSize = true;
-            this.driveCard.Location = new System.Drawing.Point(137, 313);
-            this.driveCard.Name = "driveCard";
-            this.driveCard.Size = new System.Drawing.Size(44, 20);
-            this.driveCard.TabIndex = 8;
-            this.driveCard.Text = "Drive";
+            this.driveLbl.Anchor = ((System.Windows.Forms.AnchorStyles)((System.Windows.Forms.AnchorStyles.Bottom | System.Windows.Forms.AnchorStyles.Left)));
+            this.driveLbl.AutoSize = true;
+            this.driveLbl.Location = new System.Drawing.Point(137, 313);
+            this.driveLbl.Name = "driveLbl";
+            this.driveLbl.Size = new System.Drawing.Size(44, 20);
+            this.driveLbl.TabIndex = 8;
+            this.driveLbl.Text = "Drive";
             // 
             // dadLbl
             // 
@@ -342,7 +342,7 @@ namespace FinanceTrackerApplication
             this.tableLayoutPanel1.Controls.Add(this.dfsTextBox, 0, 9);
             this.tableLayoutPanel1.Controls.Add(this.dfsLbl, 0, 8);
             this.tableLayoutPanel1.Controls.Add(this.driveTextBox, 1, 9);
-            this.tableLayoutPanel1.Controls.Add(this.driveCard, 1, 8);
+            this.tableLayoutPanel1.Controls.Add(this.driveLbl, 1, 8);
             this.tableLayoutPanel1.Controls.Add(this.dadLbl, 2, 8);
             this.tableLayoutPanel1.Controls.Add(this.dadTextBox, 2, 9);
             this.tableLayoutPanel1.Controls.Add(this.IRSLbl, 3, 8);
@@ -1062,7 +1062,7 @@ namespace FinanceTrackerApplication
         private System.Windows.Forms.Label aidvantageLbl;
         private System.Windows.Forms.Label paypalLbl;
         private System.Windows.Forms.Label dfsLbl;
-        private System.Windows.Forms.Label driveCard;
+        private System.Windows.Forms.Label driveLbl;
         private System.Windows.Forms.Label dadLbl;
         private System.Windows.Forms.Label CalnedorLbl;
         private System.Windows.Forms.Label cashLbl;
